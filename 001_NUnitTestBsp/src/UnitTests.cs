@@ -23,7 +23,7 @@ namespace NUnitTestBsp
         public void TestMax3()
         {
             int c = Program.max(0, 0);
-            Assert.AreEqual(c, 1);
+            Assert.AreEqual(c, 0);
         }
     }
 }
